@@ -27,13 +27,13 @@ namespace CalleVio
                 // Builds the handler delegate fresh on every set. Delegates compare equal by
                 // target and method, so removing this new instance still detaches the one added on
                 // the previous set.
-                EventHandler value2 = btnDaigakuA_Click;
+                EventHandler eventHandler = btnDaigakuA_Click;
                 // Detach from the outgoing button before the field is overwritten. Once the field
                 // points at the new control, the old one can no longer be reached, and it would
                 // keep raising btnDaigakuA_Click.
                 if (_btnDaigakuA != null)
                 {
-                    _btnDaigakuA.Click -= value2;
+                    _btnDaigakuA.Click -= eventHandler;
                 }
                 // Assigning the same button again is harmless: the handler is removed and then
                 // added back, so it stays subscribed exactly once and never fires twice per click.
@@ -42,7 +42,7 @@ namespace CalleVio
                 // then returns null until a control is assigned again.
                 if (_btnDaigakuA != null)
                 {
-                    _btnDaigakuA.Click += value2;
+                    _btnDaigakuA.Click += eventHandler;
                 }
             }
         }
@@ -154,17 +154,17 @@ namespace CalleVio
             {
                 // Same delegate-equality reliance as the university button. A fresh delegate still
                 // removes the one added on the previous assignment.
-                EventHandler value2 = btnTiiki鹿児島_Click;
+                EventHandler eventHandler = btnTiiki鹿児島_Click;
                 if (_btnTiiki鹿児島 != null)
                 {
                     // Must run before the field is overwritten, or the replaced button keeps
                     // calling btnTiiki鹿児島_Click.
-                    _btnTiiki鹿児島.Click -= value2;
+                    _btnTiiki鹿児島.Click -= eventHandler;
                 }
                 _btnTiiki鹿児島 = value;
                 if (_btnTiiki鹿児島 != null)
                 {
-                    _btnTiiki鹿児島.Click += value2;
+                    _btnTiiki鹿児島.Click += eventHandler;
                 }
             }
         }
@@ -181,16 +181,16 @@ namespace CalleVio
             {
                 // Bound to the Okinawa handler only. Pointing this property at another
                 // prefecture's button would make that button report Okinawa.
-                EventHandler value2 = btnTiiki沖縄_Click;
+                EventHandler eventHandler = btnTiiki沖縄_Click;
                 if (_btnTiiki沖縄 != null)
                 {
                     // Detach first so the replaced button stops raising this handler.
-                    _btnTiiki沖縄.Click -= value2;
+                    _btnTiiki沖縄.Click -= eventHandler;
                 }
                 _btnTiiki沖縄 = value;
                 if (_btnTiiki沖縄 != null)
                 {
-                    _btnTiiki沖縄.Click += value2;
+                    _btnTiiki沖縄.Click += eventHandler;
                 }
             }
         }
@@ -206,15 +206,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki宮崎_Click;
+                EventHandler eventHandler = btnTiiki宮崎_Click;
                 if (_btnTiiki宮崎 != null)
                 {
-                    _btnTiiki宮崎.Click -= value2;
+                    _btnTiiki宮崎.Click -= eventHandler;
                 }
                 _btnTiiki宮崎 = value;
                 if (_btnTiiki宮崎 != null)
                 {
-                    _btnTiiki宮崎.Click += value2;
+                    _btnTiiki宮崎.Click += eventHandler;
                 }
             }
         }
@@ -230,15 +230,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki大分_Click;
+                EventHandler eventHandler = btnTiiki大分_Click;
                 if (_btnTiiki大分 != null)
                 {
-                    _btnTiiki大分.Click -= value2;
+                    _btnTiiki大分.Click -= eventHandler;
                 }
                 _btnTiiki大分 = value;
                 if (_btnTiiki大分 != null)
                 {
-                    _btnTiiki大分.Click += value2;
+                    _btnTiiki大分.Click += eventHandler;
                 }
             }
         }
@@ -254,15 +254,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki熊本_Click;
+                EventHandler eventHandler = btnTiiki熊本_Click;
                 if (_btnTiiki熊本 != null)
                 {
-                    _btnTiiki熊本.Click -= value2;
+                    _btnTiiki熊本.Click -= eventHandler;
                 }
                 _btnTiiki熊本 = value;
                 if (_btnTiiki熊本 != null)
                 {
-                    _btnTiiki熊本.Click += value2;
+                    _btnTiiki熊本.Click += eventHandler;
                 }
             }
         }
@@ -278,15 +278,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki長崎_Click;
+                EventHandler eventHandler = btnTiiki長崎_Click;
                 if (_btnTiiki長崎 != null)
                 {
-                    _btnTiiki長崎.Click -= value2;
+                    _btnTiiki長崎.Click -= eventHandler;
                 }
                 _btnTiiki長崎 = value;
                 if (_btnTiiki長崎 != null)
                 {
-                    _btnTiiki長崎.Click += value2;
+                    _btnTiiki長崎.Click += eventHandler;
                 }
             }
         }
@@ -302,15 +302,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki佐賀_Click;
+                EventHandler eventHandler = btnTiiki佐賀_Click;
                 if (_btnTiiki佐賀 != null)
                 {
-                    _btnTiiki佐賀.Click -= value2;
+                    _btnTiiki佐賀.Click -= eventHandler;
                 }
                 _btnTiiki佐賀 = value;
                 if (_btnTiiki佐賀 != null)
                 {
-                    _btnTiiki佐賀.Click += value2;
+                    _btnTiiki佐賀.Click += eventHandler;
                 }
             }
         }
@@ -326,15 +326,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki福岡_Click;
+                EventHandler eventHandler = btnTiiki福岡_Click;
                 if (_btnTiiki福岡 != null)
                 {
-                    _btnTiiki福岡.Click -= value2;
+                    _btnTiiki福岡.Click -= eventHandler;
                 }
                 _btnTiiki福岡 = value;
                 if (_btnTiiki福岡 != null)
                 {
-                    _btnTiiki福岡.Click += value2;
+                    _btnTiiki福岡.Click += eventHandler;
                 }
             }
         }
@@ -350,15 +350,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki高知_Click;
+                EventHandler eventHandler = btnTiiki高知_Click;
                 if (_btnTiiki高知 != null)
                 {
-                    _btnTiiki高知.Click -= value2;
+                    _btnTiiki高知.Click -= eventHandler;
                 }
                 _btnTiiki高知 = value;
                 if (_btnTiiki高知 != null)
                 {
-                    _btnTiiki高知.Click += value2;
+                    _btnTiiki高知.Click += eventHandler;
                 }
             }
         }
@@ -374,15 +374,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki愛媛_Click;
+                EventHandler eventHandler = btnTiiki愛媛_Click;
                 if (_btnTiiki愛媛 != null)
                 {
-                    _btnTiiki愛媛.Click -= value2;
+                    _btnTiiki愛媛.Click -= eventHandler;
                 }
                 _btnTiiki愛媛 = value;
                 if (_btnTiiki愛媛 != null)
                 {
-                    _btnTiiki愛媛.Click += value2;
+                    _btnTiiki愛媛.Click += eventHandler;
                 }
             }
         }
@@ -398,15 +398,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki香川_Click;
+                EventHandler eventHandler = btnTiiki香川_Click;
                 if (_btnTiiki香川 != null)
                 {
-                    _btnTiiki香川.Click -= value2;
+                    _btnTiiki香川.Click -= eventHandler;
                 }
                 _btnTiiki香川 = value;
                 if (_btnTiiki香川 != null)
                 {
-                    _btnTiiki香川.Click += value2;
+                    _btnTiiki香川.Click += eventHandler;
                 }
             }
         }
@@ -422,15 +422,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki徳島_Click;
+                EventHandler eventHandler = btnTiiki徳島_Click;
                 if (_btnTiiki徳島 != null)
                 {
-                    _btnTiiki徳島.Click -= value2;
+                    _btnTiiki徳島.Click -= eventHandler;
                 }
                 _btnTiiki徳島 = value;
                 if (_btnTiiki徳島 != null)
                 {
-                    _btnTiiki徳島.Click += value2;
+                    _btnTiiki徳島.Click += eventHandler;
                 }
             }
         }
@@ -446,15 +446,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki山口_Click;
+                EventHandler eventHandler = btnTiiki山口_Click;
                 if (_btnTiiki山口 != null)
                 {
-                    _btnTiiki山口.Click -= value2;
+                    _btnTiiki山口.Click -= eventHandler;
                 }
                 _btnTiiki山口 = value;
                 if (_btnTiiki山口 != null)
                 {
-                    _btnTiiki山口.Click += value2;
+                    _btnTiiki山口.Click += eventHandler;
                 }
             }
         }
@@ -470,15 +470,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki広島_Click;
+                EventHandler eventHandler = btnTiiki広島_Click;
                 if (_btnTiiki広島 != null)
                 {
-                    _btnTiiki広島.Click -= value2;
+                    _btnTiiki広島.Click -= eventHandler;
                 }
                 _btnTiiki広島 = value;
                 if (_btnTiiki広島 != null)
                 {
-                    _btnTiiki広島.Click += value2;
+                    _btnTiiki広島.Click += eventHandler;
                 }
             }
         }
@@ -494,15 +494,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki岡山_Click;
+                EventHandler eventHandler = btnTiiki岡山_Click;
                 if (_btnTiiki岡山 != null)
                 {
-                    _btnTiiki岡山.Click -= value2;
+                    _btnTiiki岡山.Click -= eventHandler;
                 }
                 _btnTiiki岡山 = value;
                 if (_btnTiiki岡山 != null)
                 {
-                    _btnTiiki岡山.Click += value2;
+                    _btnTiiki岡山.Click += eventHandler;
                 }
             }
         }
@@ -518,15 +518,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki島根_Click;
+                EventHandler eventHandler = btnTiiki島根_Click;
                 if (_btnTiiki島根 != null)
                 {
-                    _btnTiiki島根.Click -= value2;
+                    _btnTiiki島根.Click -= eventHandler;
                 }
                 _btnTiiki島根 = value;
                 if (_btnTiiki島根 != null)
                 {
-                    _btnTiiki島根.Click += value2;
+                    _btnTiiki島根.Click += eventHandler;
                 }
             }
         }
@@ -542,15 +542,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki鳥取_Click;
+                EventHandler eventHandler = btnTiiki鳥取_Click;
                 if (_btnTiiki鳥取 != null)
                 {
-                    _btnTiiki鳥取.Click -= value2;
+                    _btnTiiki鳥取.Click -= eventHandler;
                 }
                 _btnTiiki鳥取 = value;
                 if (_btnTiiki鳥取 != null)
                 {
-                    _btnTiiki鳥取.Click += value2;
+                    _btnTiiki鳥取.Click += eventHandler;
                 }
             }
         }
@@ -566,15 +566,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki和歌山_Click;
+                EventHandler eventHandler = btnTiiki和歌山_Click;
                 if (_btnTiiki和歌山 != null)
                 {
-                    _btnTiiki和歌山.Click -= value2;
+                    _btnTiiki和歌山.Click -= eventHandler;
                 }
                 _btnTiiki和歌山 = value;
                 if (_btnTiiki和歌山 != null)
                 {
-                    _btnTiiki和歌山.Click += value2;
+                    _btnTiiki和歌山.Click += eventHandler;
                 }
             }
         }
@@ -590,15 +590,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki奈良_Click;
+                EventHandler eventHandler = btnTiiki奈良_Click;
                 if (_btnTiiki奈良 != null)
                 {
-                    _btnTiiki奈良.Click -= value2;
+                    _btnTiiki奈良.Click -= eventHandler;
                 }
                 _btnTiiki奈良 = value;
                 if (_btnTiiki奈良 != null)
                 {
-                    _btnTiiki奈良.Click += value2;
+                    _btnTiiki奈良.Click += eventHandler;
                 }
             }
         }
@@ -614,15 +614,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki兵庫_Click;
+                EventHandler eventHandler = btnTiiki兵庫_Click;
                 if (_btnTiiki兵庫 != null)
                 {
-                    _btnTiiki兵庫.Click -= value2;
+                    _btnTiiki兵庫.Click -= eventHandler;
                 }
                 _btnTiiki兵庫 = value;
                 if (_btnTiiki兵庫 != null)
                 {
-                    _btnTiiki兵庫.Click += value2;
+                    _btnTiiki兵庫.Click += eventHandler;
                 }
             }
         }
@@ -638,15 +638,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki大阪_Click;
+                EventHandler eventHandler = btnTiiki大阪_Click;
                 if (_btnTiiki大阪 != null)
                 {
-                    _btnTiiki大阪.Click -= value2;
+                    _btnTiiki大阪.Click -= eventHandler;
                 }
                 _btnTiiki大阪 = value;
                 if (_btnTiiki大阪 != null)
                 {
-                    _btnTiiki大阪.Click += value2;
+                    _btnTiiki大阪.Click += eventHandler;
                 }
             }
         }
@@ -662,15 +662,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki京都_Click;
+                EventHandler eventHandler = btnTiiki京都_Click;
                 if (_btnTiiki京都 != null)
                 {
-                    _btnTiiki京都.Click -= value2;
+                    _btnTiiki京都.Click -= eventHandler;
                 }
                 _btnTiiki京都 = value;
                 if (_btnTiiki京都 != null)
                 {
-                    _btnTiiki京都.Click += value2;
+                    _btnTiiki京都.Click += eventHandler;
                 }
             }
         }
@@ -686,15 +686,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki滋賀_Click;
+                EventHandler eventHandler = btnTiiki滋賀_Click;
                 if (_btnTiiki滋賀 != null)
                 {
-                    _btnTiiki滋賀.Click -= value2;
+                    _btnTiiki滋賀.Click -= eventHandler;
                 }
                 _btnTiiki滋賀 = value;
                 if (_btnTiiki滋賀 != null)
                 {
-                    _btnTiiki滋賀.Click += value2;
+                    _btnTiiki滋賀.Click += eventHandler;
                 }
             }
         }
@@ -710,15 +710,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki三重_Click;
+                EventHandler eventHandler = btnTiiki三重_Click;
                 if (_btnTiiki三重 != null)
                 {
-                    _btnTiiki三重.Click -= value2;
+                    _btnTiiki三重.Click -= eventHandler;
                 }
                 _btnTiiki三重 = value;
                 if (_btnTiiki三重 != null)
                 {
-                    _btnTiiki三重.Click += value2;
+                    _btnTiiki三重.Click += eventHandler;
                 }
             }
         }
@@ -734,15 +734,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki愛知_Click;
+                EventHandler eventHandler = btnTiiki愛知_Click;
                 if (_btnTiiki愛知 != null)
                 {
-                    _btnTiiki愛知.Click -= value2;
+                    _btnTiiki愛知.Click -= eventHandler;
                 }
                 _btnTiiki愛知 = value;
                 if (_btnTiiki愛知 != null)
                 {
-                    _btnTiiki愛知.Click += value2;
+                    _btnTiiki愛知.Click += eventHandler;
                 }
             }
         }
@@ -758,15 +758,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki静岡_Click;
+                EventHandler eventHandler = btnTiiki静岡_Click;
                 if (_btnTiiki静岡 != null)
                 {
-                    _btnTiiki静岡.Click -= value2;
+                    _btnTiiki静岡.Click -= eventHandler;
                 }
                 _btnTiiki静岡 = value;
                 if (_btnTiiki静岡 != null)
                 {
-                    _btnTiiki静岡.Click += value2;
+                    _btnTiiki静岡.Click += eventHandler;
                 }
             }
         }
@@ -782,15 +782,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki岐阜_Click;
+                EventHandler eventHandler = btnTiiki岐阜_Click;
                 if (_btnTiiki岐阜 != null)
                 {
-                    _btnTiiki岐阜.Click -= value2;
+                    _btnTiiki岐阜.Click -= eventHandler;
                 }
                 _btnTiiki岐阜 = value;
                 if (_btnTiiki岐阜 != null)
                 {
-                    _btnTiiki岐阜.Click += value2;
+                    _btnTiiki岐阜.Click += eventHandler;
                 }
             }
         }
@@ -806,15 +806,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki長野_Click;
+                EventHandler eventHandler = btnTiiki長野_Click;
                 if (_btnTiiki長野 != null)
                 {
-                    _btnTiiki長野.Click -= value2;
+                    _btnTiiki長野.Click -= eventHandler;
                 }
                 _btnTiiki長野 = value;
                 if (_btnTiiki長野 != null)
                 {
-                    _btnTiiki長野.Click += value2;
+                    _btnTiiki長野.Click += eventHandler;
                 }
             }
         }
@@ -830,15 +830,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki山梨_Click;
+                EventHandler eventHandler = btnTiiki山梨_Click;
                 if (_btnTiiki山梨 != null)
                 {
-                    _btnTiiki山梨.Click -= value2;
+                    _btnTiiki山梨.Click -= eventHandler;
                 }
                 _btnTiiki山梨 = value;
                 if (_btnTiiki山梨 != null)
                 {
-                    _btnTiiki山梨.Click += value2;
+                    _btnTiiki山梨.Click += eventHandler;
                 }
             }
         }
@@ -854,15 +854,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki福井_Click;
+                EventHandler eventHandler = btnTiiki福井_Click;
                 if (_btnTiiki福井 != null)
                 {
-                    _btnTiiki福井.Click -= value2;
+                    _btnTiiki福井.Click -= eventHandler;
                 }
                 _btnTiiki福井 = value;
                 if (_btnTiiki福井 != null)
                 {
-                    _btnTiiki福井.Click += value2;
+                    _btnTiiki福井.Click += eventHandler;
                 }
             }
         }
@@ -878,15 +878,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki石川_Click;
+                EventHandler eventHandler = btnTiiki石川_Click;
                 if (_btnTiiki石川 != null)
                 {
-                    _btnTiiki石川.Click -= value2;
+                    _btnTiiki石川.Click -= eventHandler;
                 }
                 _btnTiiki石川 = value;
                 if (_btnTiiki石川 != null)
                 {
-                    _btnTiiki石川.Click += value2;
+                    _btnTiiki石川.Click += eventHandler;
                 }
             }
         }
@@ -902,15 +902,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki富山_Click;
+                EventHandler eventHandler = btnTiiki富山_Click;
                 if (_btnTiiki富山 != null)
                 {
-                    _btnTiiki富山.Click -= value2;
+                    _btnTiiki富山.Click -= eventHandler;
                 }
                 _btnTiiki富山 = value;
                 if (_btnTiiki富山 != null)
                 {
-                    _btnTiiki富山.Click += value2;
+                    _btnTiiki富山.Click += eventHandler;
                 }
             }
         }
@@ -926,15 +926,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki新潟_Click;
+                EventHandler eventHandler = btnTiiki新潟_Click;
                 if (_btnTiiki新潟 != null)
                 {
-                    _btnTiiki新潟.Click -= value2;
+                    _btnTiiki新潟.Click -= eventHandler;
                 }
                 _btnTiiki新潟 = value;
                 if (_btnTiiki新潟 != null)
                 {
-                    _btnTiiki新潟.Click += value2;
+                    _btnTiiki新潟.Click += eventHandler;
                 }
             }
         }
@@ -950,15 +950,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki神奈川_Click;
+                EventHandler eventHandler = btnTiiki神奈川_Click;
                 if (_btnTiiki神奈川 != null)
                 {
-                    _btnTiiki神奈川.Click -= value2;
+                    _btnTiiki神奈川.Click -= eventHandler;
                 }
                 _btnTiiki神奈川 = value;
                 if (_btnTiiki神奈川 != null)
                 {
-                    _btnTiiki神奈川.Click += value2;
+                    _btnTiiki神奈川.Click += eventHandler;
                 }
             }
         }
@@ -974,15 +974,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki東京_Click;
+                EventHandler eventHandler = btnTiiki東京_Click;
                 if (_btnTiiki東京 != null)
                 {
-                    _btnTiiki東京.Click -= value2;
+                    _btnTiiki東京.Click -= eventHandler;
                 }
                 _btnTiiki東京 = value;
                 if (_btnTiiki東京 != null)
                 {
-                    _btnTiiki東京.Click += value2;
+                    _btnTiiki東京.Click += eventHandler;
                 }
             }
         }
@@ -998,15 +998,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki千葉_Click;
+                EventHandler eventHandler = btnTiiki千葉_Click;
                 if (_btnTiiki千葉 != null)
                 {
-                    _btnTiiki千葉.Click -= value2;
+                    _btnTiiki千葉.Click -= eventHandler;
                 }
                 _btnTiiki千葉 = value;
                 if (_btnTiiki千葉 != null)
                 {
-                    _btnTiiki千葉.Click += value2;
+                    _btnTiiki千葉.Click += eventHandler;
                 }
             }
         }
@@ -1022,15 +1022,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki埼玉_Click;
+                EventHandler eventHandler = btnTiiki埼玉_Click;
                 if (_btnTiiki埼玉 != null)
                 {
-                    _btnTiiki埼玉.Click -= value2;
+                    _btnTiiki埼玉.Click -= eventHandler;
                 }
                 _btnTiiki埼玉 = value;
                 if (_btnTiiki埼玉 != null)
                 {
-                    _btnTiiki埼玉.Click += value2;
+                    _btnTiiki埼玉.Click += eventHandler;
                 }
             }
         }
@@ -1046,15 +1046,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki群馬_Click;
+                EventHandler eventHandler = btnTiiki群馬_Click;
                 if (_btnTiiki群馬 != null)
                 {
-                    _btnTiiki群馬.Click -= value2;
+                    _btnTiiki群馬.Click -= eventHandler;
                 }
                 _btnTiiki群馬 = value;
                 if (_btnTiiki群馬 != null)
                 {
-                    _btnTiiki群馬.Click += value2;
+                    _btnTiiki群馬.Click += eventHandler;
                 }
             }
         }
@@ -1070,15 +1070,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki栃木_Click;
+                EventHandler eventHandler = btnTiiki栃木_Click;
                 if (_btnTiiki栃木 != null)
                 {
-                    _btnTiiki栃木.Click -= value2;
+                    _btnTiiki栃木.Click -= eventHandler;
                 }
                 _btnTiiki栃木 = value;
                 if (_btnTiiki栃木 != null)
                 {
-                    _btnTiiki栃木.Click += value2;
+                    _btnTiiki栃木.Click += eventHandler;
                 }
             }
         }
@@ -1094,15 +1094,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki茨城_Click;
+                EventHandler eventHandler = btnTiiki茨城_Click;
                 if (_btnTiiki茨城 != null)
                 {
-                    _btnTiiki茨城.Click -= value2;
+                    _btnTiiki茨城.Click -= eventHandler;
                 }
                 _btnTiiki茨城 = value;
                 if (_btnTiiki茨城 != null)
                 {
-                    _btnTiiki茨城.Click += value2;
+                    _btnTiiki茨城.Click += eventHandler;
                 }
             }
         }
@@ -1118,15 +1118,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki山形_Click;
+                EventHandler eventHandler = btnTiiki山形_Click;
                 if (_btnTiiki山形 != null)
                 {
-                    _btnTiiki山形.Click -= value2;
+                    _btnTiiki山形.Click -= eventHandler;
                 }
                 _btnTiiki山形 = value;
                 if (_btnTiiki山形 != null)
                 {
-                    _btnTiiki山形.Click += value2;
+                    _btnTiiki山形.Click += eventHandler;
                 }
             }
         }
@@ -1142,15 +1142,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki福島_Click;
+                EventHandler eventHandler = btnTiiki福島_Click;
                 if (_btnTiiki福島 != null)
                 {
-                    _btnTiiki福島.Click -= value2;
+                    _btnTiiki福島.Click -= eventHandler;
                 }
                 _btnTiiki福島 = value;
                 if (_btnTiiki福島 != null)
                 {
-                    _btnTiiki福島.Click += value2;
+                    _btnTiiki福島.Click += eventHandler;
                 }
             }
         }
@@ -1166,15 +1166,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki宮城_Click;
+                EventHandler eventHandler = btnTiiki宮城_Click;
                 if (_btnTiiki宮城 != null)
                 {
-                    _btnTiiki宮城.Click -= value2;
+                    _btnTiiki宮城.Click -= eventHandler;
                 }
                 _btnTiiki宮城 = value;
                 if (_btnTiiki宮城 != null)
                 {
-                    _btnTiiki宮城.Click += value2;
+                    _btnTiiki宮城.Click += eventHandler;
                 }
             }
         }
@@ -1190,15 +1190,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki岩手_Click;
+                EventHandler eventHandler = btnTiiki岩手_Click;
                 if (_btnTiiki岩手 != null)
                 {
-                    _btnTiiki岩手.Click -= value2;
+                    _btnTiiki岩手.Click -= eventHandler;
                 }
                 _btnTiiki岩手 = value;
                 if (_btnTiiki岩手 != null)
                 {
-                    _btnTiiki岩手.Click += value2;
+                    _btnTiiki岩手.Click += eventHandler;
                 }
             }
         }
@@ -1214,15 +1214,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki秋田_Click;
+                EventHandler eventHandler = btnTiiki秋田_Click;
                 if (_btnTiiki秋田 != null)
                 {
-                    _btnTiiki秋田.Click -= value2;
+                    _btnTiiki秋田.Click -= eventHandler;
                 }
                 _btnTiiki秋田 = value;
                 if (_btnTiiki秋田 != null)
                 {
-                    _btnTiiki秋田.Click += value2;
+                    _btnTiiki秋田.Click += eventHandler;
                 }
             }
         }
@@ -1238,15 +1238,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki青森_Click;
+                EventHandler eventHandler = btnTiiki青森_Click;
                 if (_btnTiiki青森 != null)
                 {
-                    _btnTiiki青森.Click -= value2;
+                    _btnTiiki青森.Click -= eventHandler;
                 }
                 _btnTiiki青森 = value;
                 if (_btnTiiki青森 != null)
                 {
-                    _btnTiiki青森.Click += value2;
+                    _btnTiiki青森.Click += eventHandler;
                 }
             }
         }
@@ -1262,15 +1262,15 @@ namespace CalleVio
             set
             {
                 // Same replace-and-rewire order as the other prefecture buttons.
-                EventHandler value2 = btnTiiki北海道_Click;
+                EventHandler eventHandler = btnTiiki北海道_Click;
                 if (_btnTiiki北海道 != null)
                 {
-                    _btnTiiki北海道.Click -= value2;
+                    _btnTiiki北海道.Click -= eventHandler;
                 }
                 _btnTiiki北海道 = value;
                 if (_btnTiiki北海道 != null)
                 {
-                    _btnTiiki北海道.Click += value2;
+                    _btnTiiki北海道.Click += eventHandler;
                 }
             }
         }
@@ -1322,15 +1322,15 @@ namespace CalleVio
             {
                 // Same detach-store-attach order as the other wired buttons. The options handler
                 // stays subscribed once per assigned button, and none is left on a replaced one.
-                EventHandler value2 = btnJKOption_Click;
+                EventHandler eventHandler = btnJKOption_Click;
                 if (_btnJKOption != null)
                 {
-                    _btnJKOption.Click -= value2;
+                    _btnJKOption.Click -= eventHandler;
                 }
                 _btnJKOption = value;
                 if (_btnJKOption != null)
                 {
-                    _btnJKOption.Click += value2;
+                    _btnJKOption.Click += eventHandler;
                 }
             }
         }
